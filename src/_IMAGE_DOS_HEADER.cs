@@ -7,5 +7,5 @@ using System.Runtime.InteropServices;
 [NativeCppClass, UnsafeValueType, StructLayout(LayoutKind.Sequential, Size = 64)]
 internal struct _IMAGE_DOS_HEADER
 {
-	private short il;
+	private short alignment;
 }

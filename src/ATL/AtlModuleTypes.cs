@@ -10,13 +10,13 @@ namespace ATL
     [StructLayout(LayoutKind.Sequential, Size = 96), NativeCppClass]
 	internal struct CAtlBaseModule
 	{
-		private long ig;
+		private long alignment;
 	}
 
     [StructLayout(LayoutKind.Sequential, Size = 64), NativeCppClass]
 	internal struct _ATL_OBJMAP_ENTRY110
 	{
-		private long ii;
+		private long alignment;
 	}
 
 }
